@@ -13,7 +13,7 @@ public class EraUI
 	public string AwardButton1;
 	public string AwardButton2;
 	/// <summary>
-	/// Three progress bars with three icons each; names follow BarNIconM.
+	/// Three progress bars with three icons each; names follow ProgressBarNIconM.
 	/// </summary>
 	public string ProgressBar1Icon1;
 	public string ProgressBar1Icon2;
